@@ -3,6 +3,7 @@ using HarmonyLib;
 
 namespace GrimoraMod;
 
+[HarmonyPatch(typeof(ActivatedAbilityBehaviour))]
 public class ActivatedAbilityBehaviourPatches
 {
     /// <summary>

@@ -47,3 +47,17 @@ namespace UnityEngine
 	{
 	}
 }
+
+namespace BepInEx
+{
+	public class BepInPlugin : System.Attribute
+	{
+		public BepInPlugin(string guid, string name, string version)
+		{
+		}
+	}
+
+	public class BaseUnityPlugin
+	{
+	}
+}
