@@ -29,9 +29,9 @@ namespace GrimoraMod
 		/// </summary>
 		public bool notRandomlyGiven { get; set; }
 
-		//
-		// Summary:
-		//     The name of this item in the rulebook.
+		/// <summary>
+		/// The name of this item in the rulebook.
+		/// </summary>
 		public string rulebookName = "ZombieVirus";
 
     }
